@@ -39,15 +39,17 @@ namespace OpenDoPE_Wed
 		/// <summary>
 		/// The labels are found by their Name strings, first the group box and then the label
 		/// inside it. Renaming either in the designer makes the indexer return null, and this
-		/// throws. The title and tag labels keep their designer text.
+		/// throws.
 		/// </summary>
 		public void populate(Word.ContentControl cc) {
-			// Logging comes before the label write, so all three values are recorded even if the
+			// Logging comes before the label writes, so all three values are recorded even if the
 			// lookup fails. A null cc throws here.
 			log.Debug("ID:  " + cc.ID);
 			log.Debug("Tag: " + cc.Tag);
 			log.Debug("Title: " + cc.Title);
 			((Label)(Controls["groupBoxProperties"].Controls["labelSdtIdVal"])).Text = cc.ID;
+			((Label)(Controls["groupBoxProperties"].Controls["labelSdtTitleVal"])).Text = cc.Title;
+			((Label)(Controls["groupBoxProperties"].Controls["labelSdtTagVal"])).Text = cc.Tag;
 		}
 		
 		/// <summary>

@@ -47,9 +47,9 @@ namespace OpenDoPE_Wed
 			log.Debug("ID:  " + cc.ID);
 			log.Debug("Tag: " + cc.Tag);
 			log.Debug("Title: " + cc.Title);
-			((Label)(Controls["groupBoxProperties"].Controls["labelSdtIdVal"])).Text = cc.ID;
-			((Label)(Controls["groupBoxProperties"].Controls["labelSdtTitleVal"])).Text = cc.Title;
-			((Label)(Controls["groupBoxProperties"].Controls["labelSdtTagVal"])).Text = cc.Tag;
+			Controls["groupBoxProperties"].Controls["labelSdtIdVal"].Text = cc.ID;
+			Controls["groupBoxProperties"].Controls["labelSdtTitleVal"].Text = cc.Title;
+			Controls["groupBoxProperties"].Controls["labelSdtTagVal"].Text = cc.Tag;
 		}
 		
 		/// <summary>
